@@ -1,0 +1,26 @@
+using Rain.Report;
+
+namespace InstallationReport {
+	public class Program {
+		private static void Main(string[] args) {
+			string type = "install";
+			string username = string.Empty;
+			string password = string.Empty;
+			string rainPath = string.Empty;
+
+			if (args != null) {
+				// Zero or three-plus arguments fall through to an install report with an empty
+				// path.
+				if (args.Length == 1) {
+					rainPath = args[0];
+				} else if (args.Length == 2) {
+					type = "use";
+					username = args[0];
+					password = args[1];
+				}
+			}
+
+			InstallationReporter.Report60(type, rainPath);
+		}
+	}
+}
