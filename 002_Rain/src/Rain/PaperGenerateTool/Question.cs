@@ -372,7 +372,7 @@ namespace Rain.PaperGenerateTool
             }
             if (answerList.Count>0)
             {
-               type=answerList.Count>1?QUESTION_TYPE.MULTIPLE_CHOICE:QUESTION_TYPE.SINGLE_CHOICE;
+               type=answerList.Count>1?QUESTION_TYPE.MULTI_CHOICE:QUESTION_TYPE.SINGLE_CHOICE;
                List<string> strList = new List<string>();
                for (int i = 0;i<answerList.Count;i++)
                 {
