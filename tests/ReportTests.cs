@@ -8,7 +8,6 @@ using System;
 using System.IO;
 using System.Net;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using Xunit;
 

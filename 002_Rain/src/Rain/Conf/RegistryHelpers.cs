@@ -72,7 +72,7 @@ namespace Rain.Conf
         {
             DateTime dt;
             string str = GetRegistryValueStr_HKLM(PRODUCT_KEY, valueName);
-            if (!string.IsNullOrEmpty(str) && DateTime.TryParse(str, out dt))
+            if (DateTime.TryParse(str, out dt))
                 return dt;
             return null;
         }
@@ -98,9 +98,10 @@ namespace Rain.Conf
         {
             using (RegistryKey key = hive.OpenSubKey(keyPath))
             {
-                if (key == null || key.GetValue(name) == null || key.GetValueKind(name) != kind)
+                object obj = key?.GetValue(name);
+                if (obj == null || key.GetValueKind(name) != kind)
                     return null;
-                return key.GetValue(name);
+                return obj;
             }
         }
     }
