@@ -154,10 +154,11 @@ namespace Rain.Tests
                 var pot = Directory.CreateDirectory(Path.Combine(userDir, "RainClassroom", "Pot")).FullName;
                 File.WriteAllText(Path.Combine(pot, "UIPaint.exe"), "");
                 File.WriteAllText(Path.Combine(machineDir, Config.LOGO_FILE), "");
-                SetLM("InstallPath", machineDir);
                 SetCU("InstallPath", userDir);
                 Assert.Equal(Path.Combine(pot, "UIPaint.exe"), FuncStatus.PotExePath);
                 Assert.True(FuncStatus.IsPotSupported);
+                Assert.False(FuncStatus.IsCustom);
+                SetLM("InstallPath", machineDir);
                 Assert.True(FuncStatus.IsCustom);
             }
             finally

@@ -50,19 +50,19 @@ namespace Rain.Conf
         }
 
         /// <summary>
-        /// The install folder recorded for all users; null where absent.
+        /// The install folder recorded for all users; an empty string where absent.
         /// </summary>
         public static string GetInstallPath()
         {
-            return GetRegistryValueStr_HKLM(PRODUCT_KEY, INSTALLPATH_NAME);
+            return GetRegistryValueStr_HKLM(PRODUCT_KEY, INSTALLPATH_NAME) ?? string.Empty;
         }
 
         /// <summary>
-        /// The install folder recorded for the current user; null where absent.
+        /// The install folder recorded for the current user; an empty string where absent.
         /// </summary>
         public static string GetInstallPath2()
         {
-            return GetRegistryValueStr(PRODUCT_KEY, INSTALLPATH_NAME);
+            return GetRegistryValueStr(PRODUCT_KEY, INSTALLPATH_NAME) ?? string.Empty;
         }
 
         /// <summary>
