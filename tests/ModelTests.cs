@@ -178,7 +178,7 @@ namespace Rain.Tests
             Assert.True(new Question(3, "no options").IsEmpty());
             var question = new Question(3, "Sum", 5, new List<QueOption> { new QueOption("A", "1"), new QueOption("B", "2") }, "A", "why");
             Assert.False(question.IsEmpty());
-            Assert.Equal("{\"maintitle\":\"Sum\",\"options\":[{\"title\":\"A\",\"content\":\"1\"},{\"title\":\"B\",\"content\":\"2\"},],\"answer\":\"A\",\"explain\":\"why\"},",
+            Assert.Equal("{\"maintitle\":\"Sum\",\"options\":[{\"title\":\"A\",\"content\":\"1\"},{\"title\":\"B\",\"content\":\"2\"}],\"answer\":\"A\",\"explain\":\"why\"}",
                 question.QuestionToJson());
             var text = question.QuestionToString();
             Assert.StartsWith("id:3\ntype:SINGLE_CHOICE\nscore:5\nmainTitle:Sum\n", text);

@@ -147,7 +147,7 @@ namespace Rain.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => LogItem.NetworkInformationClass.ConvertMacAddress("AAB", '-'));
 
             var path = Path.GetTempFileName();
-            foreach (Action<string> create in new Action<string>[] { NetworkInformationClass.CreateSystemInfoXmlFile, LogItem.NetworkInformationClass.CreateSystemInfoXmlFile })
+            foreach (Func<string, bool> create in new Func<string, bool>[] { NetworkInformationClass.CreateSystemInfoXmlFile, LogItem.NetworkInformationClass.CreateSystemInfoXmlFile })
             {
                 using (new FakeProxy(page: "<p>Your IP: [ 10.1.2.3 ]</p>"))
                     create(path);
@@ -156,8 +156,10 @@ namespace Rain.Tests
                 Assert.Equal(Dns.GetHostName(), (string)xml.Element("SystemName"));
                 using (new FakeProxy(page: "no brackets"))
                     create(path);
-                Assert.False(File.Exists(path));
+                Assert.Equal("", (string)XElement.Load(path).Element("PublicIp"));
             }
+            using (new FakeProxy(page: "] 10.1.2.3 ["))
+                Assert.Equal("", NetworkInformationClass.GetPublicIP());
         }
 
         class Client : RainWebClient

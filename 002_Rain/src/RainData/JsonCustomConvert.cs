@@ -53,9 +53,8 @@ namespace RainData
             // double.
             double v = (double)value;
 
-            // Rounds using the current culture, so the decimal separator may be a comma, and then
-            // the '.' check below does not trim.
-            radiusString = v.ToString("F" + Digits.ToString());  // F3 3位小数，不足补0
+            // Rounds with the invariant culture, so the decimal separator is always '.'.
+            radiusString = v.ToString("F" + Digits.ToString(), System.Globalization.CultureInfo.InvariantCulture);  // F3 3位小数，不足补0
 
             // Example with Digits 3: 2.5 gives "2.500", then "2.5"; 4.0 gives "4.000", then "4".
             // The value is written as a JSON string, not a number.

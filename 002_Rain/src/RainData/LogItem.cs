@@ -50,9 +50,8 @@ namespace RainData
 
         public LogItem(string log, int type, string uuid, int connWS = 0, string user = null, string office = null, long duration = 0)
         {
-            // ActiveAdapter can be null when no adapter qualifies, in which case this line throws
-            // and no LogItem is built.
-            string activeMac = NetworkInformationClass.ActiveAdapter.GetPhysicalAddress().ToString();
+            // ActiveAdapter is null when no adapter qualifies; the MAC is then left empty.
+            string activeMac = NetworkInformationClass.ActiveAdapter?.GetPhysicalAddress().ToString() ?? string.Empty;
             // PhysicalAddress.ToString gives bare hex such as "001A2B3C4D5E", which becomes
             // "00-1A-2B-3C-4D-5E".
             Mac = NetworkInformationClass.ConvertMacAddress(activeMac, '-');
@@ -107,39 +106,42 @@ namespace RainData
             }
 
             /// <summary>
-            /// Takes the text between the first '[' and the first ']' of the response and removes
-            /// spaces; throws if either bracket is missing or the stream cannot be read.
+            /// Takes the text between the first '[' and the next ']' of the response and removes
+            /// spaces; gives an empty string if there is no such pair, and throws if the stream
+            /// cannot be read.
             /// </summary>
             public static string GetPublicIP()
             {
-                System.IO.Stream stream = WebRequest.Create(new Uri("http://iframe.ip138.com/ic.asp")).GetResponse().GetResponseStream();
-                System.IO.StreamReader streamReader = new System.IO.StreamReader(stream, System.Text.Encoding.Default);
-                string result = streamReader.ReadToEnd();
+                using (WebResponse response = WebRequest.Create(new Uri("http://iframe.ip138.com/ic.asp")).GetResponse())
+                using (System.IO.StreamReader streamReader = new System.IO.StreamReader(response.GetResponseStream(), System.Text.Encoding.Default))
+                {
+                    string result = streamReader.ReadToEnd();
 
-                int begin = result.IndexOf("[") + 1;
-                int end = result.IndexOf("]");
+                    int begin = result.IndexOf("[") + 1;
+                    int end = begin > 0 ? result.IndexOf("]", begin) : -1;
+                    if (end < 0)
+                        return string.Empty;
 
-                string publicIp = result.Substring(begin, end - begin).Replace(" ", "");
+                    string publicIp = result.Substring(begin, end - begin).Replace(" ", "");
 
-                streamReader.Close();
-                stream.Close();
-
-                return publicIp;
+                    return publicIp;
+                }
             }
 
             /// <summary>
-            /// Deletes any existing file first, so a failed write leaves no file at that path.
+            /// Deletes any existing file first, so a failed write leaves no file at that path and
+            /// returns false.
             /// </summary>
-            public static void CreateSystemInfoXmlFile(string _FileNamePath)
+            public static bool CreateSystemInfoXmlFile(string _FileNamePath)
             {
                 if (System.IO.File.Exists(_FileNamePath))
                 {
                     System.IO.File.Delete(_FileNamePath);
-                    CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
+                    return CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
                 }
                 else
                 {
-                    CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
+                    return CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
                 }
             }
 
@@ -171,7 +173,7 @@ namespace RainData
                 {
                     System.Xml.Linq.XElement _NetworkInformation = new System.Xml.Linq.XElement("NetworkInformation");
                     System.Xml.Linq.XElement _SystemName = new System.Xml.Linq.XElement("SystemName", SystemName);
-                    System.Xml.Linq.XElement _ActiveAdapaterMac = new System.Xml.Linq.XElement("ActiveAdapterMac", ActiveAdapter.GetPhysicalAddress());
+                    System.Xml.Linq.XElement _ActiveAdapaterMac = new System.Xml.Linq.XElement("ActiveAdapterMac", ActiveAdapter?.GetPhysicalAddress());
                     System.Xml.Linq.XElement _PublicIp = new System.Xml.Linq.XElement("PublicIp", GetPublicIP());
 
                     _NetworkInformation.Add(_SystemName);
@@ -243,7 +245,7 @@ namespace RainData
                     string res = Encoding.UTF8.GetString(data);
                     wc.Dispose();
 
-                    return Regex.Match(res, @"\d{2,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}").Value;
+                    return Regex.Match(res, @"\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}").Value;
                 }
                 catch
                 {

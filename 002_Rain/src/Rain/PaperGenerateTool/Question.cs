@@ -450,16 +450,16 @@ namespace Rain.PaperGenerateTool
             string jsonStr = "";
             if (!IsEmpty() || type == QUESTION_TYPE.INFORMATION)
             {
-                string maintitle = "\"maintitle\":\"" + title + "\",";
+                string maintitle = "\"maintitle\":" + JsonConvert.ToString(title) + ",";
                 string options = "\"options\":[";
                 foreach (QueOption t in this.options)
                 {
-                    options += "{\"title\":\"" + t.title + "\",\"content\":\"" + t.content + "\"},";
+                    options += "{\"title\":" + JsonConvert.ToString(t.title) + ",\"content\":" + JsonConvert.ToString(t.content) + "},";
                 }
-                options += "]," ;
-                string answer = "\"answer\":\"" + this.answer + "\",";
-                string explain = "\"explain\":\"" + this.explain + "\"";
-                jsonStr = "{" + maintitle + options + answer + explain + "}," ;
+                options = options.TrimEnd(',') + "]," ;
+                string answer = "\"answer\":" + JsonConvert.ToString(this.answer) + ",";
+                string explain = "\"explain\":" + JsonConvert.ToString(this.explain);
+                jsonStr = "{" + maintitle + options + answer + explain + "}" ;
             }
             return jsonStr;
         }

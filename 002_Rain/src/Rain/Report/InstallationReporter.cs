@@ -99,9 +99,9 @@ namespace Rain.Report
         {
             try
             {
-                // A dash-separated MAC such as AA-BB-CC-DD-22-11. This throws if no active adapter
-                // was found, and the outer catch then drops the whole report.
-                var adress = NetworkInformationClass.ConvertMacAddress(NetworkInformationClass.ActiveAdapter.GetPhysicalAddress().ToString(), '-');
+                // A dash-separated MAC such as AA-BB-CC-DD-22-11, or empty if no active adapter
+                // was found.
+                var adress = NetworkInformationClass.ConvertMacAddress(NetworkInformationClass.ActiveAdapter?.GetPhysicalAddress().ToString() ?? string.Empty, '-');
                 var ip = GetIP();
                 object obj = null;
                 // With no user the report carries the install time, or -1 if none is recorded, and
@@ -263,6 +263,10 @@ namespace Rain.Report
                 sb.Append("WPP|");
             }
 
+            foreach (var key in new[] { _registryKey07, _registryKey10, _registryKey13, _registryKey16, _registryKey18, _registryKey19,
+                _registryKey07_x64, _registryKey10_x64, _registryKey13_x64, _registryKey16_x64, _registryKey18_x64, _registryKey19_x64, _registryKeystorage })
+                key?.Close();
+
             // Removes the trailing separator that the last appended label leaves behind.
             return sb.ToString().TrimEnd('|');
         }
@@ -354,6 +358,7 @@ namespace Rain.Report
                         }
                     }
                     catch { }
+                    (e as WebException)?.Response?.Close();
 
                     return new CallRet(code, e);
                 }
@@ -399,8 +404,7 @@ namespace Rain.Report
 
         /// <summary>
         /// Returns the first dotted-quad found in the lookup page, or an empty string on any
-        /// failure. The first octet has to be 2–3 digits, so addresses like 8.x.x.x are not
-        /// matched.
+        /// failure.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private static string GetIP()
@@ -413,7 +417,7 @@ namespace Rain.Report
                     Byte[] pageData = wc.DownloadData("http://pv.sohu.com/cityjson?ie=utf-8");
                     string pagehtml = Encoding.UTF8.GetString(pageData);
                     wc.Dispose();
-                    Regex regex = new Regex(@"\d{2,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}");
+                    Regex regex = new Regex(@"\d{1,3}\.\d{1,3}\.\d{1,3}\.\d{1,3}");
                     return regex.Match(pagehtml).Value;
                 }
                 catch (Exception)

@@ -71,33 +71,37 @@ namespace Rain.Report
         {
             Uri Url = new Uri("http://iframe.ip138.com/ic.asp");
             WebRequest wr = WebRequest.Create(Url);
-            Stream s = wr.GetResponse().GetResponseStream();
-            StreamReader sr = new StreamReader(s, Encoding.Default);
-            string all = sr.ReadToEnd(); //读取网站的数据
-            int i = all.IndexOf("[") + 1; //计算出开始位置
-            int end = all.IndexOf("]"); //计算出结束为止
-            string c = all.Substring(i, end - i).Replace(" ", ""); //就是用户所在的ip地址
-            sr.Close();
-            s.Close();
-            return c;
+            using (WebResponse response = wr.GetResponse())
+            using (StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.Default))
+            {
+                string all = sr.ReadToEnd(); //读取网站的数据
+                int i = all.IndexOf("[") + 1; //计算出开始位置
+                int end = i > 0 ? all.IndexOf("]", i) : -1; //计算出结束为止
+                // A page with no "[...]" has no address in it.
+                if (end < 0)
+                    return string.Empty;
+                string c = all.Substring(i, end - i).Replace(" ", ""); //就是用户所在的ip地址
+                return c;
+            }
         }
 
         /// <summary>
         /// 创建系统信息XML文件
         /// </summary>
         /// <param name="_FileNamePath">文件路径</param>
-        public static void CreateSystemInfoXmlFile(string _FileNamePath)
+        /// <returns>false when the file could not be written</returns>
+        public static bool CreateSystemInfoXmlFile(string _FileNamePath)
         {
             // An existing file is deleted first. Failures during creation are swallowed by the
-            // helper, so this method gives no sign of success.
+            // helper, which returns false for them.
             if (File.Exists(_FileNamePath))
             {
                 File.Delete(_FileNamePath);
-                CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
+                return CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
             }
             else
             {
-                CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
+                return CreateSystemInfoXmlFileWithoutConsiderFileExist(_FileNamePath);
             }
         }
 
@@ -132,9 +136,9 @@ namespace Rain.Report
             {
                 XElement _networkInformationNode = new XElement("NetworkInformation");
                 XElement _systemNameNode = new XElement("SystemName", SystemName);
-                // A null ActiveAdapter or a failed IP lookup throws here, and the method then
-                // returns false without writing a file.
-                XElement _adapterNode = new XElement("ActiveAdapterMac", ActiveAdapter.GetPhysicalAddress());
+                // With no active adapter the MAC is left empty. A failed IP request throws here,
+                // and the method then returns false without writing a file.
+                XElement _adapterNode = new XElement("ActiveAdapterMac", ActiveAdapter?.GetPhysicalAddress());
                 XElement _ipNode = new XElement("PublicIp", GetPublicIP());
                 _networkInformationNode.Add(_systemNameNode);
                 _networkInformationNode.Add(_adapterNode);

@@ -194,7 +194,7 @@ namespace Rain.Data.Conf
             {
                 if (PotBtnType > -1 && PotBtnType != PotBtnType_Device) return true;
                 if (PotFrameAngle > -1 && PotFrameAngle != PotFrameAngle_Device) return true;
-                if (PotEraserThreshold > -1 && PotEraserThreshold != PotEraserThreshold_Device) return true;
+                if (PotEraserThreshold > 0 && PotEraserThreshold != PotEraserThreshold_Device) return true;
                 if (PotPenSize > -1 && PotPenSize != PotPenSize_Device) return true;
                 return false;
             }
@@ -225,7 +225,7 @@ namespace Rain.Data.Conf
             {
                 potFrameAngle = -1;
             }
-            if (PotEraserThreshold > -1 && PotEraserThreshold != PotEraserThreshold_Device)
+            if (PotEraserThreshold > 0 && PotEraserThreshold != PotEraserThreshold_Device)
             {
                 potEraserThreshold = PotEraserThreshold;
                 PotEraserThreshold_Device = PotEraserThreshold;
