@@ -6,13 +6,13 @@ namespace InstallationReport {
 			string type = "install";
 			string username = string.Empty;
 			string password = string.Empty;
-			string rainPath = string.Empty;
+			string lang = string.Empty;
 
 			if (args != null) {
 				// Zero or three-plus arguments fall through to an install report with an empty
-				// path.
+				// language.
 				if (args.Length == 1) {
-					rainPath = args[0];
+					lang = args[0];
 				} else if (args.Length == 2) {
 					type = "use";
 					username = args[0];
@@ -20,7 +20,7 @@ namespace InstallationReport {
 				}
 			}
 
-			InstallationReporter.Report60(type, rainPath);
+			InstallationReporter.Report60(type, lang);
 		}
 	}
 }
