@@ -692,7 +692,7 @@ namespace Rain.Conf
         {
             get
             {
-                return (CONFIG_INDEX == 0 || CONFIG_INDEX == 1);
+                return (CONFIG_INDEX == RAIN || CONFIG_INDEX == THUNDER);
             }
         }
 

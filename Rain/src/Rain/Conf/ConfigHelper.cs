@@ -92,8 +92,8 @@ namespace Rain.Conf
                             configindex_code = -1;
 
                             // 只取有效值（0~17，排除1、2、3）
-                            if (int.TryParse(str, out configindex_code) && configindex_code >= 0 && configindex_code <= 17 && !temp_configindexes.ContainsKey(configindex_code)
-                                && (configindex_code != 1 && configindex_code != 2 && configindex_code != 3))
+                            if (int.TryParse(str, out configindex_code) && configindex_code >= Config.MIN_CONFIG_INDEX && configindex_code <= Config.MAX_CONFIG_INDEX && !temp_configindexes.ContainsKey(configindex_code)
+                                && (configindex_code != Config.THUNDER && configindex_code != Config.CLOUD && configindex_code != Config.GLOBAL))
                             {
                                 // 一个编号只能添加一次
                                 temp_configindexes.Add(configindex_code, configindex_code);
@@ -435,7 +435,7 @@ namespace Rain.Conf
             {
                 // Indexes outside 0..17 or not in the current list are stored as -1, meaning no
                 // default.
-                if (configIndex >= 0 && configIndex <= 17 && Config.CONFIG_INDEXES.Contains(configIndex))
+                if (configIndex >= Config.MIN_CONFIG_INDEX && configIndex <= Config.MAX_CONFIG_INDEX && Config.CONFIG_INDEXES.Contains(configIndex))
                     reg_configIndex = configIndex;
 
                 if (CurDefaultConfigIndexValue != reg_configIndex)
