@@ -295,7 +295,7 @@ namespace Rain.Report
                     var json = JsonConvert.SerializeObject(jsonObj, Newtonsoft.Json.Formatting.None);
                     using (var streamWriter = new System.IO.StreamWriter(webrequest.GetRequestStream()))
                     {
-                        streamWriter.Write(JsonConvert.SerializeObject(jsonObj, Newtonsoft.Json.Formatting.None));
+                        streamWriter.Write(json);
                         streamWriter.Flush();
                         streamWriter.Close();
                     }
