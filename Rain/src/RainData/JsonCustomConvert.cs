@@ -47,24 +47,24 @@ namespace RainData
                 return;
             }
 
-            string radiusString;
+            string valueString;
 
             // The cast throws if the converter is attached to a member that does not hold a
             // double.
             double v = (double)value;
 
             // Rounds with the invariant culture, so the decimal separator is always '.'.
-            radiusString = v.ToString("F" + Digits.ToString(), System.Globalization.CultureInfo.InvariantCulture);  // F3 3位小数，不足补0
+            valueString = v.ToString("F" + Digits.ToString(), System.Globalization.CultureInfo.InvariantCulture);  // F3 3位小数，不足补0
 
             // Example with Digits 3: 2.5 gives "2.500", then "2.5"; 4.0 gives "4.000", then "4".
             // The value is written as a JSON string, not a number.
-            if (radiusString.IndexOf('.') >= 0)
+            if (valueString.IndexOf('.') >= 0)
             {
-                radiusString = radiusString.TrimEnd('0');  // 去除尾部重复0
-                radiusString = radiusString.TrimEnd('.');  // 去除尾部小数点
+                valueString = valueString.TrimEnd('0');  // 去除尾部重复0
+                valueString = valueString.TrimEnd('.');  // 去除尾部小数点
             }
 
-            writer.WriteValue(radiusString);
+            writer.WriteValue(valueString);
         }
     }
 

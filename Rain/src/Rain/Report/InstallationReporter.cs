@@ -101,7 +101,7 @@ namespace Rain.Report
             {
                 // A dash-separated MAC such as AA-BB-CC-DD-22-11, or empty if no active adapter
                 // was found.
-                var adress = NetworkInformationClass.ConvertMacAddress(NetworkInformationClass.ActiveAdapter?.GetPhysicalAddress().ToString() ?? string.Empty, '-');
+                var mac = NetworkInformationClass.ConvertMacAddress(NetworkInformationClass.ActiveAdapter?.GetPhysicalAddress().ToString() ?? string.Empty, '-');
                 var ip = GetIP();
                 object obj = null;
                 // With no user the report carries the install time, or -1 if none is recorded, and
@@ -113,7 +113,7 @@ namespace Rain.Report
                     obj = new
                     {
                         action = action,
-                        Mac = adress,
+                        Mac = mac,
                         IP = ip,
                         VersionType = FuncStatus.IsPersonal ? 0 : 1,
                         Support = (FuncStatus.IsWhiteBoardSupported && FuncStatus.IsPotSupported ? "有板书" : "无板书") + "、" + (FuncStatus.IsCustom ? "定制版" : "非定制版"),
@@ -128,7 +128,7 @@ namespace Rain.Report
                     obj = new
                     {
                         action = action,
-                        Mac = adress,
+                        Mac = mac,
                         IP = ip,
                         VersionType = FuncStatus.IsPersonal ? 0 : 1,
                         Support = (FuncStatus.IsWhiteBoardSupported && FuncStatus.IsPotSupported ? "有板书" : "无板书") + "、" + (FuncStatus.IsCustom ? "定制版" : "非定制版"),
@@ -176,7 +176,7 @@ namespace Rain.Report
             RegistryKey _registryKey18_x64 = rk.OpenSubKey("SOFTWARE\\WOW6432Node\\Microsoft\\Office\\17.0\\PowerPoint\\InstallRoot\\");
             RegistryKey _registryKey19_x64 = rk.OpenSubKey("SOFTWARE\\WOW6432Node\\Microsoft\\Office\\18.0\\PowerPoint\\InstallRoot\\");
 
-            RegistryKey _registryKeystorage = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\Kingsoft\\Office\\6.0\\common\\");
+            RegistryKey _registryKeyWps = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\Kingsoft\\Office\\6.0\\common\\");
 
             // Each version gets one label at most. The WOW6432Node key is checked only when the
             // native key did not produce a match, and flag is reset before the next version.
@@ -258,13 +258,13 @@ namespace Rain.Report
                 sb.Append("PPT2019|");
             }
 
-            if (_registryKeystorage != null && System.IO.File.Exists(_registryKeystorage.GetValue("InstallRoot").ToString() + "\\office6\\wpp.exe"))
+            if (_registryKeyWps != null && System.IO.File.Exists(_registryKeyWps.GetValue("InstallRoot").ToString() + "\\office6\\wpp.exe"))
             {
                 sb.Append("WPP|");
             }
 
             foreach (var key in new[] { _registryKey07, _registryKey10, _registryKey13, _registryKey16, _registryKey18, _registryKey19,
-                _registryKey07_x64, _registryKey10_x64, _registryKey13_x64, _registryKey16_x64, _registryKey18_x64, _registryKey19_x64, _registryKeystorage })
+                _registryKey07_x64, _registryKey10_x64, _registryKey13_x64, _registryKey16_x64, _registryKey18_x64, _registryKey19_x64, _registryKeyWps })
                 key?.Close();
 
             // Removes the trailing separator that the last appended label leaves behind.
