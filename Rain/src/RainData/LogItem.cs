@@ -122,9 +122,7 @@ namespace RainData
                     if (end < 0)
                         return string.Empty;
 
-                    string publicIp = result.Substring(begin, end - begin).Replace(" ", "");
-
-                    return publicIp;
+                    return result.Substring(begin, end - begin).Replace(" ", "");
                 }
             }
 

@@ -310,7 +310,6 @@ namespace Rain.PaperGenerateTool
             this.Options.Clear();
             this.Options.Add(new QueOption("A", "正确"));
             this.Options.Add(new QueOption("B","错误"));
-            var temp = this.Answer;
             // The answer must equal one of these tokens exactly, with no trimming. Unknown text
             // clears the answer. For example, "√" becomes "A" and "错" becomes "B".
             string[] right = { "正确", "√", "True", "TRUE", "true", "T", "对", "Ｏ", "O" };
@@ -320,7 +319,7 @@ namespace Rain.PaperGenerateTool
                 int check = 0;
                 for (int i = 0; i < right.Length; ++i)
                 {
-                    if (temp == right[i])
+                    if (answer == right[i])
                     {
                         check = 1;
                         break;
@@ -330,7 +329,7 @@ namespace Rain.PaperGenerateTool
                 {
                     for (int i = 0; i < wrong.Length; ++i)
                     {
-                        if (temp == wrong[i])
+                        if (answer == wrong[i])
                         {
                             check = 2;
                             break;

@@ -140,7 +140,7 @@ namespace Rain.Report
                     };
                 }
 
-                var ret = GetResponse(
+                GetResponse(
                              Config.SERVER_HOST + "/reporter/addin",
                              "POST",
                              obj,
@@ -320,8 +320,7 @@ namespace Rain.Report
         private static long ConvertIntDatetime(DateTime dt)
         {
             DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
-            long ret = (long)((dt - startTime).TotalMilliseconds);
-            return ret;
+            return (long)((dt - startTime).TotalMilliseconds);
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]

@@ -80,8 +80,7 @@ namespace Rain.Report
                 // A page with no "[...]" has no address in it.
                 if (end < 0)
                     return string.Empty;
-                string c = all.Substring(i, end - i).Replace(" ", ""); //就是用户所在的ip地址
-                return c;
+                return all.Substring(i, end - i).Replace(" ", ""); //就是用户所在的ip地址
             }
         }
 
